@@ -218,17 +218,15 @@ public partial class Login : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = UsernameTextBox_TextChanged;
-			TextBox nomdutilisateur = _Nomdutilisateur;
-			if (nomdutilisateur != null)
+			EventHandler handler = UsernameTextBox_TextChanged;
+			if (_Nomdutilisateur != null)
 			{
-				nomdutilisateur.TextChanged -= value2;
+				_Nomdutilisateur.TextChanged -= handler;
 			}
 			_Nomdutilisateur = value;
-			nomdutilisateur = _Nomdutilisateur;
-			if (nomdutilisateur != null)
+			if (_Nomdutilisateur != null)
 			{
-				nomdutilisateur.TextChanged += value2;
+				_Nomdutilisateur.TextChanged += handler;
 			}
 		}
 	}
@@ -242,17 +240,15 @@ public partial class Login : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = PasswordTextBox_TextChanged;
-			TextBox motdepasse = _Motdepasse;
-			if (motdepasse != null)
+			EventHandler handler = PasswordTextBox_TextChanged;
+			if (_Motdepasse != null)
 			{
-				motdepasse.TextChanged -= value2;
+				_Motdepasse.TextChanged -= handler;
 			}
 			_Motdepasse = value;
-			motdepasse = _Motdepasse;
-			if (motdepasse != null)
+			if (_Motdepasse != null)
 			{
-				motdepasse.TextChanged += value2;
+				_Motdepasse.TextChanged += handler;
 			}
 		}
 	}
@@ -266,17 +262,15 @@ public partial class Login : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = OK_Click;
-			Button oK = _OK;
-			if (oK != null)
+			EventHandler handler = OK_Click;
+			if (_OK != null)
 			{
-				oK.Click -= value2;
+				_OK.Click -= handler;
 			}
 			_OK = value;
-			oK = _OK;
-			if (oK != null)
+			if (_OK != null)
 			{
-				oK.Click += value2;
+				_OK.Click += handler;
 			}
 		}
 	}
@@ -290,17 +284,15 @@ public partial class Login : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Cancel_Click;
-			Button cancel = _Cancel;
-			if (cancel != null)
+			EventHandler handler = Cancel_Click;
+			if (_Cancel != null)
 			{
-				cancel.Click -= value2;
+				_Cancel.Click -= handler;
 			}
 			_Cancel = value;
-			cancel = _Cancel;
-			if (cancel != null)
+			if (_Cancel != null)
 			{
-				cancel.Click += value2;
+				_Cancel.Click += handler;
 			}
 		}
 	}
@@ -314,17 +306,15 @@ public partial class Login : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button1_Click;
-			Button button = _Button1;
-			if (button != null)
+			EventHandler handler = Button1_Click;
+			if (_Button1 != null)
 			{
-				button.Click -= value2;
+				_Button1.Click -= handler;
 			}
 			_Button1 = value;
-			button = _Button1;
-			if (button != null)
+			if (_Button1 != null)
 			{
-				button.Click += value2;
+				_Button1.Click += handler;
 			}
 		}
 	}
@@ -338,17 +328,15 @@ public partial class Login : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button2_Click_1;
-			Button button = _Button2;
-			if (button != null)
+			EventHandler handler = Button2_Click_1;
+			if (_Button2 != null)
 			{
-				button.Click -= value2;
+				_Button2.Click -= handler;
 			}
 			_Button2 = value;
-			button = _Button2;
-			if (button != null)
+			if (_Button2 != null)
 			{
-				button.Click += value2;
+				_Button2.Click += handler;
 			}
 		}
 	}
@@ -362,17 +350,15 @@ public partial class Login : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button3_Click;
-			Button button = _Button3;
-			if (button != null)
+			EventHandler handler = Button3_Click;
+			if (_Button3 != null)
 			{
-				button.Click -= value2;
+				_Button3.Click -= handler;
 			}
 			_Button3 = value;
-			button = _Button3;
-			if (button != null)
+			if (_Button3 != null)
 			{
-				button.Click += value2;
+				_Button3.Click += handler;
 			}
 		}
 	}
